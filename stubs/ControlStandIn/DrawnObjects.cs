@@ -19,16 +19,18 @@ namespace ControlStandIn {
             Owner = null;
         }
 
-        public IChemDrawObjectTag GetObjectTag(string name) => tags.Find(tag => tag.Name == name);
+        public IChemDrawObjectTag GetObjectTag(string name) => FirstTag(name);
 
         public IChemDrawObjectTag MakeObjectTag(string name, bool duplicatesAllowed) {
-            var tag = duplicatesAllowed ? null : tags.Find(existing => existing.Name == name);
+            var tag = duplicatesAllowed ? null : FirstTag(name);
             if (tag == null) {
                 tag = new ObjectTag(name) { Owner = tags };
                 tags.Add(tag);
             }
             return tag;
         }
+
+        ObjectTag FirstTag(string name) => tags.Find(tag => tag.Name == name);
     }
 
     public class ObjectTag : DrawnObject, IChemDrawObjectTag {
