@@ -59,6 +59,11 @@ public class StandInTests {
         Assert.Equal(new object[] { second }, Walk(control.Atoms));
         ((IChemDrawObject) second).Delete();
         Assert.Empty(Walk(control.Atoms));
+
+        Cell.MakeAtom();
+        Cell.MakeAtom();
+        foreach (Atom atom in control.Atoms) atom.Delete();
+        Assert.Empty(Walk(control.Atoms));
     }
 
     [Fact]

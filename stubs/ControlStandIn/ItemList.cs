@@ -8,12 +8,13 @@ namespace ControlStandIn {
     using ChemDrawControlConst11;
 
     /// <summary>
-    /// The list every collection uses: foreach yields the items in order and Item is 1-based.
+    /// The list every collection uses: foreach yields the items in order, as they stood when the walk
+    /// began, and Item is 1-based.
     /// </summary>
     public class ItemList<T> : IEnumerable {
         protected readonly List<T> items = new List<T>();
 
-        public IEnumerator GetEnumerator() => items.GetEnumerator();
+        public IEnumerator GetEnumerator() => items.ToArray().GetEnumerator();
 
         public T Item(int index) => items[Index.Position(index, items.Count)];
 
