@@ -51,7 +51,7 @@ namespace ChemDrawControlConst11 {
         /// DispId -4 is the COM enumerator slot; the custom marshaler wraps the returned
         /// IEnumVARIANT so foreach over this collection works from .NET.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
@@ -91,7 +91,7 @@ namespace ChemDrawControlConst11 {
         /// EnumeratorToEnumVariant marshaler turns the COM enumerator into an IEnumerator.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 1), DispId(-4)]
+        [TypeLibFunc(1), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>
@@ -106,7 +106,7 @@ namespace ChemDrawControlConst11 {
     [ComImport, TypeLibType(4176), DefaultMember("Item"), Guid("5910DE8D-28DB-4BF5-B0A0-3F2892428BCE")]
     public interface IChemDrawAnnotations : IEnumerable {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(-4), TypeLibFunc((short) 1)]
+        [DispId(-4), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,7 +151,7 @@ namespace ChemDrawControlConst11 {
         /// Arrow items come back as IChemDrawArrow itself, unlike the other collections, which
         /// return their coclass interfaces.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
@@ -195,7 +195,7 @@ namespace ChemDrawControlConst11 {
 
     [DefaultMember("Item"), Guid("4A2B95A2-2332-433B-B081-29A2B87C781E"), TypeLibType(4176), ComImport]
     public interface IChemDrawAtoms : IEnumerable {
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
@@ -223,7 +223,7 @@ namespace ChemDrawControlConst11 {
 
     [DefaultMember("Item"), Guid("CF5E8FFD-2A61-4CEC-853C-AADD630FCAD6"), TypeLibType(4176), ComImport]
     public interface IChemDrawBonds : IEnumerable {
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -245,7 +245,7 @@ namespace ChemDrawControlConst11 {
 
     [ComImport, Guid("F54ABF8B-12C1-43E7-BADA-23442B3FB871"), TypeLibType(4176), DefaultMember("Item")]
     public interface IChemDrawBrackets : IEnumerable {
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]

@@ -37,7 +37,7 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// DispId 0 makes Item the default member, so late-bound callers can index the collection
@@ -60,7 +60,7 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -124,7 +124,7 @@ namespace ChemDrawControlConst11
         // Methods
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -147,7 +147,7 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -225,7 +225,7 @@ namespace ChemDrawControlConst11
         // Methods
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -243,7 +243,7 @@ namespace ChemDrawControlConst11
         // Methods
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -276,7 +276,7 @@ namespace ChemDrawControlConst11
         // Methods
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -290,7 +290,7 @@ namespace ChemDrawControlConst11
     /// </summary>
     [ComImport()]
     [Guid("945773C7-AFFA-4863-B0A7-80820FB9A4F4")]
-    [TypeLibType(((short)(9)))]
+    [TypeLibType(9)]
     [ClassInterface(ClassInterfaceType.None)]
     public class SettingsClass : IChemDrawSettings, Settings
     {
@@ -309,7 +309,7 @@ namespace ChemDrawControlConst11
         // Methods
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -355,7 +355,7 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]

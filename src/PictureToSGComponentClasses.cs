@@ -55,7 +55,7 @@ namespace ChemDrawControlConst11
         /// value 1 marks the member as restricted, so it stays hidden from scripting clients.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -127,7 +127,7 @@ namespace ChemDrawControlConst11
     public class PlasmidMapsClass : IChemDrawPlasmidMaps, PlasmidMaps, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=
             "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
@@ -183,7 +183,7 @@ namespace ChemDrawControlConst11
     public class PlasmidMarkersClass : IChemDrawPlasmidMarkers, PlasmidMarkers, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=
             "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
@@ -239,7 +239,7 @@ namespace ChemDrawControlConst11
     public class PlasmidRegionsClass : IChemDrawPlasmidRegions, PlasmidRegions, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=
             "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
@@ -282,7 +282,7 @@ namespace ChemDrawControlConst11
     public class ReactionSchemesClass : IChemDrawReactionSchemes, ReactionSchemes, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=
             "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
@@ -324,7 +324,7 @@ namespace ChemDrawControlConst11
     public class ReactionStepComponentsClass : IChemDrawReactionStepComponents, ReactionStepComponents, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=
             "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
@@ -349,7 +349,7 @@ namespace ChemDrawControlConst11
     public class ReactionStepsClass : IChemDrawReactionSteps, ReactionSteps, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType=
             "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
